@@ -37,10 +37,9 @@ public class GoldAndDiamondHelper
         }
         if (addAction)
         {
-            // Without addAction false, every call adds one more click handler to the sibling
-            // "BTPay", even when the label was already registered, so the shop opens once per
-            // handler. The label must have a parent holding that child.
-            text.parent.GetChild("BTPay").onClick.Add(() =>
+            // The sibling "BTPay" keeps one click handler, however often the label is added.
+            // The label must have a parent holding that child.
+            text.parent.GetChild("BTPay").onClick.Set(() =>
             {
                 UIMangerBase<UIManger>.Instance.Show<VPurchase>();
             });

@@ -1,0 +1,16 @@
+// The start, playing Unity's part.
+using FairyGUI;
+using System;
+
+GComponent panel = new GComponent();
+GTextField diamond = new GTextField();
+GObject pay = new GObject { name = "BTPay" };
+panel.AddChild(diamond);
+panel.AddChild(pay);
+GTextField gold = new GTextField();
+GoldAndDiamondHelper helper = new GoldAndDiamondHelper();
+helper.AddGoldText(gold);
+helper.AddDiamondText(diamond);
+helper.RefreshAll();
+pay.onClick.Call();
+Console.WriteLine(gold.text + " gold, " + diamond.text + " diamonds, view " + GRoot.inst.GetChild("VPurchase"));

@@ -1,0 +1,4 @@
+public static class GameParameter
+{
+    public const int InitDiamond = 100;
+}
