@@ -1,6 +1,4 @@
-// The start, playing Unity's part.
 using FairyGUI;
-using System;
 
 GComponent panel = new GComponent();
 GTextField diamond = new GTextField();
@@ -13,4 +11,4 @@ helper.AddGoldText(gold);
 helper.AddDiamondText(diamond);
 helper.RefreshAll();
 pay.onClick.Call();
-Console.WriteLine(gold.text + " gold, " + diamond.text + " diamonds, view " + GRoot.inst.GetChild("VPurchase"));
+System.Console.WriteLine(gold.text + " gold, " + diamond.text + " diamonds, view " + GRoot.inst.children[0]);

@@ -6,6 +6,6 @@ public class UIMangerBase<T> where T : new()
 
     public void Show<V>() where V : GObject, new()
     {
-        GRoot.inst.AddChild(new V { name = typeof(V).Name });
+        GRoot.inst.AddChild(new V());
     }
 }

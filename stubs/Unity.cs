@@ -21,7 +21,7 @@ namespace FairyGUI
 
     public class GComponent : GObject
     {
-        List<GObject> children = new();
+        public List<GObject> children = new();
         public void AddChild(GObject child) { child.parent = this; children.Add(child); }
         public GObject GetChild(string name) => children.Find(c => c.name == name);
     }

@@ -43,8 +43,11 @@ public class GoldAndDiamondHelperTests
         GObject pay = new GObject { name = "BTPay" };
         panel.AddChild(label);
         panel.AddChild(pay);
-        new GoldAndDiamondHelper().AddDiamondText(label);
+        GoldAndDiamondHelper helper = new GoldAndDiamondHelper();
+        helper.AddDiamondText(label);
+        helper.RemoveDiamondText(label);
+        helper.AddDiamondText(label);
         pay.onClick.Call();
-        Assert.IsType<VPurchase>(GRoot.inst.GetChild("VPurchase"));
+        Assert.IsType<VPurchase>(Assert.Single(GRoot.inst.children));
     }
 }
