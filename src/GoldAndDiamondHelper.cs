@@ -72,8 +72,7 @@ public class GoldAndDiamondHelper
         {
             gold = new BigNumber(DataManger.Instance.GetBigNumber(DataManger.DataKey.Gold));
         }
-        string gold_str = gold.ToString();
-        RefreshAllGoldTexts(gold_str);
+        RefreshAllGoldTexts(gold.ToString());
     }
 
 
