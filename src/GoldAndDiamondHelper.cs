@@ -90,7 +90,7 @@ public class GoldAndDiamondHelper
         {
             if (DiamondTexts[i].visible)
             {
-                DiamondTexts[i].text = diamond + string.Empty;
+                DiamondTexts[i].text = diamond.ToString();
             }
         }
     }
